@@ -1,0 +1,6 @@
+namespace JTLTuner
+{
+    public class DroidRoutines
+    {
+    }
+}
