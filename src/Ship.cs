@@ -700,7 +700,7 @@ namespace JTLTuner
             this.EffectivePitch = Math.Round(this.EffectivePitch, 0);
             this.EffectiveRoll = Math.Round(this.EffectiveRoll, 0);
             this.EffectiveYaw = Math.Round(this.EffectiveYaw, 0);
-
+            LoadWeapons();
 
         }
         /// <summary>

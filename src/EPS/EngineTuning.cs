@@ -26,7 +26,7 @@ namespace JTLTuner
             clsDB db = new clsDB();
             db.AddCmdParameter("Level", OleDbType.Integer, Level, 8);
             DataRow oRet = db.DataRow("getEngineTuningByLevel", CommandType.StoredProcedure);
-            EngineDec = Convert.ToInt32(oRet["EPSInc"]);
+            EngineDec = Convert.ToInt32(oRet["EngineDec"]);
             ReactorDrainDec = Convert.ToInt32(oRet["ReactorDrainDec"]);
         }
     }

@@ -665,6 +665,225 @@ namespace JTLTuner
         }
     }
 
+    public class Shield : PoweredComponent
+    {
+
+        decimal _FrontHP;
+        decimal _RearHP;
+        decimal _RechargeRate;
+
+        public decimal FrontHP
+        {
+            get { return _FrontHP; }
+            set { _FrontHP = value; }
+        }
+
+        public decimal RearHP
+        {
+            get { return _RearHP; }
+            set { _RearHP = value; }
+        }
+
+        public decimal RechargeRate
+        {
+            get { return _RechargeRate; }
+            set { _RechargeRate = value; }
+        }
+
+        public static System.Data.DataTable MyShields
+        {
+            get
+            {
+                clsDB myDB = new clsDB();
+                System.Data.DataTable dt = myDB.DataTable("getMyShields", System.Data.CommandType.StoredProcedure);
+
+                return dt;
+            }
+        }
+
+        /// <summary>
+        /// Loads a shield by its Id value.
+        /// </summary>
+        public void Load()
+        {
+            clsDB myDB = new clsDB();
+            myDB.AddCmdParameter("@ShieldId", System.Data.OleDb.OleDbType.Integer, this.ID, 8);
+            System.Data.DataRow dr = myDB.DataRow("getShieldById", System.Data.CommandType.StoredProcedure);
+
+            this.name = dr["name"].ToString();
+            this.mass = Convert.ToDecimal(dr["Mass"]);
+            this.hitpoints = Convert.ToDecimal(dr["Hitpoints"]);
+            this.armor = Convert.ToDecimal(dr["Armor"]);
+            this.REd = Convert.ToBoolean(Convert.ToInt32(dr["REd"]));
+            this.Type = Convert.ToInt32(dr["ComponentId"]);
+            this.variation = dr["Variation"].ToString();
+            this.Level = Convert.ToInt32(dr["Level"]);
+            this.Special = Convert.ToBoolean(Convert.ToInt32(dr["Special"]));
+            this.ReactorDrain = Convert.ToDecimal(dr["ReactorDrain"]);
+            this.FrontHP = Convert.ToDecimal(dr["FrontHP"]);
+            this.RearHP = Convert.ToDecimal(dr["RearHP"]);
+            this.RechargeRate = Convert.ToDecimal(dr["RechargeRate"]);
+
+        }
+
+        /// <summary>
+        /// Saves the current.
+        /// </summary>
+        public void Save()
+        {
+            clsDB myDB = new clsDB();
+            myDB.AddCmdParameter("@ComponentId", System.Data.OleDb.OleDbType.Integer, Type, 8);
+            myDB.AddCmdParameter("@Name", System.Data.OleDb.OleDbType.VarChar, name, 255);
+            myDB.AddCmdParameter("@Mass", System.Data.OleDb.OleDbType.Decimal, mass, 12);
+            myDB.AddCmdParameter("@Hitpoints", System.Data.OleDb.OleDbType.Decimal, hitpoints, 12);
+            myDB.AddCmdParameter("@Armor", System.Data.OleDb.OleDbType.Decimal, armor, 12);
+            myDB.AddCmdParameter("@REd", System.Data.OleDb.OleDbType.Integer, REd, 8);
+            myDB.AddCmdParameter("@ReactorDrain", System.Data.OleDb.OleDbType.Integer, ReactorDrain, 8);
+            myDB.AddCmdParameter("@FrontHP", System.Data.OleDb.OleDbType.Integer, FrontHP, 8);
+            myDB.AddCmdParameter("@RearHP", System.Data.OleDb.OleDbType.Integer, RearHP, 8);
+            myDB.AddCmdParameter("@RechargeRate", System.Data.OleDb.OleDbType.Integer, RechargeRate, 8);
+            myDB.AddCmdParameter("@ShieldId", System.Data.OleDb.OleDbType.Integer, ID, 8);
+
+            myDB.ExecuteSQL("saveShield", System.Data.CommandType.StoredProcedure);
+        }
+
+        public static System.Data.DataTable ShieldTypes
+        {
+            get
+            {
+                clsDB myDB = new clsDB();
+                System.Data.DataTable dt = myDB.DataTable("getShieldTypes", System.Data.CommandType.StoredProcedure);
+
+                return dt;
+            }
+        }
+
+        public static void NewShield()
+        {
+            clsDB myDB = new clsDB();
+            myDB.ExecuteSQL("newShield", System.Data.CommandType.StoredProcedure);
+            myDB = new clsDB();
+            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxShield", System.Data.CommandType.StoredProcedure));
+
+            Shield s = new Shield();
+
+            s.ID = HullTypeID;
+            s.Load();
+            s.name = "New Component";
+            s.mass = 100;
+            s.hitpoints = 100;
+            s.armor = 100;
+            s.REd = false;
+            s.FrontHP = 100;
+            s.RearHP = 100;
+            s.RechargeRate = 10;
+            s.Save();
+
+        }
+
+        public static void Delete(int Id)
+        {
+            clsDB myDB = new clsDB();
+            myDB.AddCmdParameter("@ShieldId", System.Data.OleDb.OleDbType.Integer, Id, 8);
+            myDB.ExecuteSQL("deleteShield", System.Data.CommandType.StoredProcedure);
+        }
+
+    }
+
+    public class Launcher : PoweredComponent
+    {
+
+        public static System.Data.DataTable MyLaunchers
+        {
+            get
+            {
+                clsDB myDB = new clsDB();
+                System.Data.DataTable dt = myDB.DataTable("getMyLaunchers", System.Data.CommandType.StoredProcedure);
+
+                return dt;
+            }
+        }
+
+        /// <summary>
+        /// Loads a launcher by its Id value.
+        /// </summary>
+        public void Load()
+        {
+            clsDB myDB = new clsDB();
+            myDB.AddCmdParameter("@LauncherId", System.Data.OleDb.OleDbType.Integer, this.ID, 8);
+            System.Data.DataRow dr = myDB.DataRow("getLauncherById", System.Data.CommandType.StoredProcedure);
+
+            this.name = dr["name"].ToString();
+            this.mass = Convert.ToDecimal(dr["Mass"]);
+            this.hitpoints = Convert.ToDecimal(dr["Hitpoints"]);
+            this.armor = Convert.ToDecimal(dr["Armor"]);
+            this.REd = Convert.ToBoolean(Convert.ToInt32(dr["REd"]));
+            this.Type = Convert.ToInt32(dr["ComponentId"]);
+            this.variation = dr["Variation"].ToString();
+            this.Level = Convert.ToInt32(dr["Level"]);
+            this.Special = Convert.ToBoolean(Convert.ToInt32(dr["Special"]));
+            this.ReactorDrain = Convert.ToDecimal(dr["ReactorDrain"]);
+
+        }
+
+        /// <summary>
+        /// Saves the current.
+        /// </summary>
+        public void Save()
+        {
+            clsDB myDB = new clsDB();
+            myDB.AddCmdParameter("@ComponentId", System.Data.OleDb.OleDbType.Integer, Type, 8);
+            myDB.AddCmdParameter("@Name", System.Data.OleDb.OleDbType.VarChar, name, 255);
+            myDB.AddCmdParameter("@Mass", System.Data.OleDb.OleDbType.Decimal, mass, 12);
+            myDB.AddCmdParameter("@Hitpoints", System.Data.OleDb.OleDbType.Decimal, hitpoints, 12);
+            myDB.AddCmdParameter("@Armor", System.Data.OleDb.OleDbType.Decimal, armor, 12);
+            myDB.AddCmdParameter("@REd", System.Data.OleDb.OleDbType.Integer, REd, 8);
+            myDB.AddCmdParameter("@ReactorDrain", System.Data.OleDb.OleDbType.Integer, ReactorDrain, 8);
+            myDB.AddCmdParameter("@LauncherId", System.Data.OleDb.OleDbType.Integer, ID, 8);
+
+            myDB.ExecuteSQL("saveLauncher", System.Data.CommandType.StoredProcedure);
+        }
+
+        public static System.Data.DataTable LauncherTypes
+        {
+            get
+            {
+                clsDB myDB = new clsDB();
+                System.Data.DataTable dt = myDB.DataTable("getLauncherTypes", System.Data.CommandType.StoredProcedure);
+
+                return dt;
+            }
+        }
+
+        public static void NewLauncher()
+        {
+            clsDB myDB = new clsDB();
+            myDB.ExecuteSQL("newLauncher", System.Data.CommandType.StoredProcedure);
+            myDB = new clsDB();
+            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxLauncher", System.Data.CommandType.StoredProcedure));
+
+            Launcher l = new Launcher();
+
+            l.ID = HullTypeID;
+            l.Load();
+            l.name = "New Component";
+            l.mass = 100;
+            l.hitpoints = 100;
+            l.armor = 100;
+            l.REd = false;
+            l.Save();
+
+        }
+
+        public static void Delete(int Id)
+        {
+            clsDB myDB = new clsDB();
+            myDB.AddCmdParameter("@LauncherId", System.Data.OleDb.OleDbType.Integer, Id, 8);
+            myDB.ExecuteSQL("deleteLauncher", System.Data.CommandType.StoredProcedure);
+        }
+
+    }
+
     internal static class Program
     {
         /// <summary>
