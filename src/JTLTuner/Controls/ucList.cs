@@ -38,6 +38,7 @@ namespace JTLTuner.Controls
             this.tsbHome,
             this.tslTitle});
             this.tsMain.Name = "tsMain";
+            this.tsMain.Size = new System.Drawing.Size(992, 25);
             // 
             // tsbHome
             // 

@@ -45,12 +45,12 @@ namespace JTLTuner.Controls
             this.tsbDelete,
             this.tslType});
             this.tsMain.Name = "tsMain";
+            this.tsMain.Size = new System.Drawing.Size(509, 25);
             // 
             // tsbNew
             // 
             this.tsbNew.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbNew.Name = "tsbNew";
-            this.tsbNew.Size = new System.Drawing.Size(35, 22);
             this.tsbNew.Text = "New";
             this.tsbNew.Click += new System.EventHandler(this.tsbNew_Click);
             // 
@@ -58,14 +58,12 @@ namespace JTLTuner.Controls
             // 
             this.tsbDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbDelete.Name = "tsbDelete";
-            this.tsbDelete.Size = new System.Drawing.Size(44, 22);
             this.tsbDelete.Text = "Delete";
             this.tsbDelete.Click += new System.EventHandler(this.tsbDelete_Click);
             // 
             // tslType
             // 
             this.tslType.Name = "tslType";
-            this.tslType.Size = new System.Drawing.Size(170, 22);
             this.tslType.Text = "Type of the component chosen:";
             // 
             // ucType
@@ -98,6 +96,15 @@ namespace JTLTuner.Controls
             this.PerformLayout();
         }
         #endregion
+
+        /// <summary>
+        /// \brief Lays the tool strip out again once shown: made before the page was, it had no room.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            this.tsMain.PerformLayout();
+        }
 
         #region What each kind gives
         /// <summary>
