@@ -32,15 +32,7 @@ namespace Infragistics.Win.UltraWinEditors
             get { return checkedIndex; }
             set
             {
-                if (value == checkedIndex) return;
-                if (value >= 0)
-                {
-                    ((RadioButton)Controls[value]).Checked = true;
-                    return;
-                }
-                ((RadioButton)Controls[checkedIndex]).Checked = false;
-                checkedIndex = -1;
-                if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+                ((RadioButton)Controls[value]).Checked = true;
             }
         }
 

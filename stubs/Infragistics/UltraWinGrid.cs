@@ -312,12 +312,6 @@ namespace Infragistics.Win.UltraWinGrid
             ActivateFirstRowIfShown();
         }
 
-        protected override void OnVisibleChanged(EventArgs e)
-        {
-            base.OnVisibleChanged(e);
-            ActivateFirstRowIfShown();
-        }
-
         private void ActivateFirstRowIfShown()
         {
             if (IsHandleCreated && Visible && activeRow == null && grid.Rows.Count > 0) Activate(0);
