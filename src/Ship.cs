@@ -346,11 +346,14 @@ namespace JTLTuner
                 this.TotalMass += this.Engine.mass;
                 this.TotalHP += this.Engine.hitpoints;
                 this.TotalArmor += this.Engine.armor;
-                this.TopSpeed = (this.Engine.Speed * this.Chassis.Speed) * 10M;
-                this.EffectivePitch = this.Chassis.Pitch * (this.Engine.Pitch / 100);
-                this.EffectiveRoll = this.Chassis.Roll * (this.Engine.Roll / 100);
-                this.EffectiveYaw = this.Chassis.Yaw * (this.Engine.Yaw / 100);
-                if (lcl_dr["Booster"] != null && lcl_dr["Booster"].ToString() != "" && lcl_dr["Booster"].ToString() != "-1")
+                if (this.Chassis != null)
+                {
+                    this.TopSpeed = (this.Engine.Speed * this.Chassis.Speed) * 10M;
+                    this.EffectivePitch = this.Chassis.Pitch * (this.Engine.Pitch / 100);
+                    this.EffectiveRoll = this.Chassis.Roll * (this.Engine.Roll / 100);
+                    this.EffectiveYaw = this.Chassis.Yaw * (this.Engine.Yaw / 100);
+                }
+                if (lcl_dr["Booster"] != null && lcl_dr["Booster"].ToString() != "" && lcl_dr["Booster"].ToString() != "-1" && this.Chassis != null)
                 {
                     this.BoostedSpeed = (this.Booster.Speed * 10M) * this.Chassis.Speed + this.TopSpeed;
                 }
@@ -529,6 +532,11 @@ namespace JTLTuner
             this.TotalWeaponsMass = 0;
             this.TotalArmorMass = 0;
             this.TotalLaunchersMass = 0;
+            this.TopSpeed = 0;
+            this.BoostedSpeed = 0;
+            this.EffectivePitch = 0;
+            this.EffectiveRoll = 0;
+            this.EffectiveYaw = 0;
 
 
             if (this.Chassis != null)

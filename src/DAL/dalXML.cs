@@ -225,6 +225,10 @@ namespace JTLTuner
                    xnMatch = xn;
                    bMatch = true;
                }
+               else if (xn == xnParent)
+               {
+                   bMatch = true;
+               }
             }
             else
             {

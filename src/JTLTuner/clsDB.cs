@@ -89,7 +89,7 @@ namespace JTLTuner
             catch (Exception ex)
             {
                 string sError = ex.Message;
-                return sReturnValue;
+                throw;
             }
             finally
             {
@@ -132,7 +132,7 @@ namespace JTLTuner
             catch (Exception ex)
             {
                 string sError = ex.Message;
-                return alResults;
+                throw;
             }
             finally
             {
@@ -168,6 +168,10 @@ namespace JTLTuner
                 cmd.CommandType = ct;
                 cmd.CommandText = sSQL;
                 rs = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
+                for (int i = 0; i <= rs.FieldCount - 1; i++)
+                {
+                    dtTable.Columns.Add(rs.GetName(i).ToString());
+                }
                 if (rs.HasRows)
                 {
                     while (rs.Read())
@@ -215,7 +219,7 @@ namespace JTLTuner
             }
             catch (Exception)
             {
-                return dtTable;
+                throw;
             }
             finally
             {
@@ -294,7 +298,7 @@ namespace JTLTuner
             catch (Exception ex)
             {
                 string sError = ex.Message;
-                return null;
+                throw;
             }
             finally
             {
@@ -323,6 +327,7 @@ namespace JTLTuner
             catch (Exception ex)
             {
                 string sError = ex.Message;
+                throw;
             }
             finally
             {

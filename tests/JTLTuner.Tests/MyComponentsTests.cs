@@ -64,4 +64,20 @@ namespace JTLTuner.Tests
             form.Close();
         }
     }
+
+    public class EmptyComponentListTests : IClassFixture<FreshDatabase>
+    {
+        [Fact]
+        public void WithNoneOfAKindLeftTheShipPageAndItsEditorStillOpen()
+        {
+            foreach (DataRow launcher in Launcher.MyLaunchers.Rows) Launcher.Delete(System.Convert.ToInt32(launcher["LauncherId"]));
+
+            JTLT form = Ui.Start();
+            ucShips page = Ui.OpenShips(form);
+            Ui.Click(page, "tsbLaunchers");
+
+            Assert.Equal(0, Ui.Field<UltraGrid>(Ui.Field<ucMyComponents>(page, "ucMyLaunchers"), "dgMine").Rows.Count);
+            form.Close();
+        }
+    }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -79,6 +80,32 @@ namespace JTLTuner.Tests
             Assert.Null(saved.Booster);
             Assert.Equal(2, saved.ArmorBack.ID);
             form.Close();
+        }
+
+        [Fact]
+        public void AShipSavedWithoutAChassisStillLoadsItsEngine()
+        {
+            Ship ship = new Ship();
+            ship.ID = 2;
+            ship.Load();
+            ship.Chassis = null;
+            ship.Save();
+
+            Ship loaded = new Ship();
+            loaded.ID = 2;
+            loaded.Load();
+            Assert.Null(loaded.Chassis);
+            Assert.Equal(2, loaded.Engine.ID);
+            Assert.Equal(0, loaded.TopSpeed);
+        }
+
+        [Fact]
+        public void AFailingQueryIsReportedNotSwallowed()
+        {
+            Assert.ThrowsAny<Exception>(() => new clsDB().ExecuteSQL("noSuchQuery"));
+            Assert.ThrowsAny<Exception>(() => new clsDB().DataRow("noSuchQuery"));
+            Assert.ThrowsAny<Exception>(() => new clsDB().DataTable("noSuchQuery"));
+            Assert.ThrowsAny<Exception>(() => new clsDB().DBValue("noSuchQuery"));
         }
     }
 

@@ -102,6 +102,9 @@ namespace JTLTuner.Tests
             Assert.Equal("0", Ui.Text(page, "lblReactor"));
             Assert.Equal("33200 / 40000", Ui.Text(page, "lblMass"));
             Assert.Equal(Color.Black, Ui.Field<Label>(page, "lblMass").ForeColor);
+
+            Ui.Click(page, "btnBooster");
+            Assert.Equal("0", Ui.Text(page, "lblBoosted"));
             form.Close();
         }
 
@@ -139,6 +142,10 @@ namespace JTLTuner.Tests
             Assert.Equal("900 | 30", Ui.Text(page, "lblCapacitor"));
             Assert.Equal("577.5", Ui.Text(page, "lblTopSpeed"));
             Assert.Equal("800", weapons.Rows[0].Cells["min"].Text);
+
+            Ui.Field<UltraOptionSet>(page, "uosWeapon").CheckedIndex = 1;
+            Assert.Equal("9825.0 / 9000", Ui.Text(page, "lblReactor"));
+            Assert.Equal(Color.Red, Ui.Field<Label>(page, "lblReactor").ForeColor);
             form.Close();
         }
     }

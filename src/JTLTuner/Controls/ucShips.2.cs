@@ -570,7 +570,7 @@ namespace JTLTuner.Controls
             this.lblTopSpeed.ForeColor = Color.Blue;
             this.lblBoosted.ForeColor = Color.Blue;
 
-            if (tmpPgenInc == 0)
+            if (tmpPgenInc == 0 && this.lblReactor.ForeColor != Color.Red)
             {
                 this.lblReactor.ForeColor = Color.Black;
             }
@@ -593,7 +593,7 @@ namespace JTLTuner.Controls
         
         public void LoadPanel(Control c)
         {
-            foreach (Control cCtrl in this.pnlSub.Controls)
+            foreach (Control cCtrl in new System.Collections.ArrayList(this.pnlSub.Controls))
             {
                 this.pnlSub.Controls.Remove(cCtrl);
             }
