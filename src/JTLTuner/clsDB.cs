@@ -73,7 +73,6 @@ namespace JTLTuner
 
                 Conn.ConnectionString = ConnectionString;
                 Conn.Open();
-                cmd = new OleDbCommand();
                 cmd = Conn.CreateCommand();
                 cmd.CommandType = ct;
                 cmd.CommandText = sSQL;
@@ -86,9 +85,8 @@ namespace JTLTuner
                 Conn.Close();
                 return sReturnValue;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string sError = ex.Message;
                 throw;
             }
             finally
@@ -129,9 +127,8 @@ namespace JTLTuner
                 Conn.Close();
                 return alResults;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string sError = ex.Message;
                 throw;
             }
             finally
@@ -163,14 +160,13 @@ namespace JTLTuner
 
                 Conn.ConnectionString = ConnectionString;
                 Conn.Open();
-                cmd = new OleDbCommand();
                 cmd = Conn.CreateCommand();
                 cmd.CommandType = ct;
                 cmd.CommandText = sSQL;
                 rs = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
                 for (int i = 0; i <= rs.FieldCount - 1; i++)
                 {
-                    dtTable.Columns.Add(rs.GetName(i).ToString());
+                    dtTable.Columns.Add(rs.GetName(i));
                 }
                 if (rs.HasRows)
                 {
@@ -182,28 +178,28 @@ namespace JTLTuner
                             m_result = rs[i];
                             if (m_result.GetType().ToString() != "System.DBNull")
                             {
-                                oColumnValue.Add((Object)m_result);
+                                oColumnValue.Add(m_result);
                             }
                             else
                             {
-                                oColumnValue.Add((Object)"");
+                                oColumnValue.Add("");
                             }
                             if (sColumnName.Count <= i)
                             {
-                                sColumnName.Add(rs.GetName(i).ToString());
+                                sColumnName.Add(rs.GetName(i));
                             }
                         }
                         for (int j = 0; j <= oColumnValue.Count - 1; j++)
                         {
-                            if (!dtTable.Columns.Contains(sColumnName[j].ToString()))
+                            if (!dtTable.Columns.Contains(sColumnName[j]))
                             {
                                 if (oColumnValue[j].GetType().ToString() != "System.DBNull")
                                 {
-                                    dtTable.Columns.Add(sColumnName[j].ToString());
+                                    dtTable.Columns.Add(sColumnName[j]);
                                 }
                                 else
                                 {
-                                    dtTable.Columns.Add(sColumnName[j].ToString());
+                                    dtTable.Columns.Add(sColumnName[j]);
                                 }
                             }
                         }
@@ -270,7 +266,7 @@ namespace JTLTuner
                         }
                         if (sColumnName.Count <= i)
                         {
-                            sColumnName.Add(rs.GetName(i).ToString());
+                            sColumnName.Add(rs.GetName(i));
                         }
                     }
 
@@ -278,11 +274,11 @@ namespace JTLTuner
                     {
                         if (oColumnValue[j].GetType().ToString() != "System.DBNull")
                         {
-                            dtTable.Columns.Add(sColumnName[j].ToString(), oColumnValue[j].GetType());
+                            dtTable.Columns.Add(sColumnName[j], oColumnValue[j].GetType());
                         }
                         else
                         {
-                            dtTable.Columns.Add(sColumnName[j].ToString());
+                            dtTable.Columns.Add(sColumnName[j]);
                         }
                     }
 
@@ -295,9 +291,8 @@ namespace JTLTuner
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string sError = ex.Message;
                 throw;
             }
             finally
@@ -324,9 +319,8 @@ namespace JTLTuner
                 Conn.Close();
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string sError = ex.Message;
                 throw;
             }
             finally

@@ -18,7 +18,7 @@ namespace JTLTuner.Controls
         {
             this.InitializeComponent();
             this.MyShips = Ship.MyShips;
-            this.dgShips.DataSource = (Object)this.MyShips;
+            this.dgShips.DataSource = this.MyShips;
             this.LoadCombos();
             this.ucMyArmor = new ucMyArmor();
             this.LoadPanel(this.ucMyArmor);
@@ -58,7 +58,7 @@ namespace JTLTuner.Controls
         private void tsbNew_Click(object sender, EventArgs e)
         {
             Ship.NewShip();
-            this.dgShips.DataSource = (Object)Ship.MyShips;
+            this.dgShips.DataSource = Ship.MyShips;
             this.dgShips.ActiveRow = this.dgShips.Rows[this.dgShips.Rows.Count - 1];
         }
         
@@ -121,24 +121,24 @@ namespace JTLTuner.Controls
         
         private void LoadCombos()
         {
-            this.ucChassis.DataSource = (Object)Chassis.MyChassis;
-            this.ucArmorFront.DataSource = (Object)Armor.MyArmor;
-            this.ucArmorRear.DataSource = (Object)Armor.MyArmor;
-            this.ucBooster.DataSource = (Object)Booster.MyBoosters;
-            this.ucCapacitor.DataSource = (Object)Capacitor.MyCapacitors;
-            this.ucDroidInterface.DataSource = (Object)DroidInterface.MyDroidInterfaces;
-            this.ucEngine.DataSource = (Object)Engine.MyEngines;
-            this.uclauncher1.DataSource = (Object)Launcher.MyLaunchers;
-            this.uclauncher2.DataSource = (Object)Launcher.MyLaunchers;
-            this.uclauncher3.DataSource = (Object)Launcher.MyLaunchers;
-            this.ucReactor.DataSource = (Object)Reactor.MyReactors;
-            this.ucShield.DataSource = (Object)Shield.MyShields;
-            this.ucWeapon1.DataSource = (Object)Weapon.MyWeapons;
-            this.ucWeapon2.DataSource = (Object)Weapon.MyWeapons;
-            this.ucWeapon3.DataSource = (Object)Weapon.MyWeapons;
-            this.ucWeapon4.DataSource = (Object)Weapon.MyWeapons;
-            this.ucTurret1.DataSource = (Object)Weapon.MyWeapons;
-            this.ucTurret2.DataSource = (Object)Weapon.MyWeapons;
+            this.ucChassis.DataSource = Chassis.MyChassis;
+            this.ucArmorFront.DataSource = Armor.MyArmor;
+            this.ucArmorRear.DataSource = Armor.MyArmor;
+            this.ucBooster.DataSource = Booster.MyBoosters;
+            this.ucCapacitor.DataSource = Capacitor.MyCapacitors;
+            this.ucDroidInterface.DataSource = DroidInterface.MyDroidInterfaces;
+            this.ucEngine.DataSource = Engine.MyEngines;
+            this.uclauncher1.DataSource = Launcher.MyLaunchers;
+            this.uclauncher2.DataSource = Launcher.MyLaunchers;
+            this.uclauncher3.DataSource = Launcher.MyLaunchers;
+            this.ucReactor.DataSource = Reactor.MyReactors;
+            this.ucShield.DataSource = Shield.MyShields;
+            this.ucWeapon1.DataSource = Weapon.MyWeapons;
+            this.ucWeapon2.DataSource = Weapon.MyWeapons;
+            this.ucWeapon3.DataSource = Weapon.MyWeapons;
+            this.ucWeapon4.DataSource = Weapon.MyWeapons;
+            this.ucTurret1.DataSource = Weapon.MyWeapons;
+            this.ucTurret2.DataSource = Weapon.MyWeapons;
         }
         
         public void UpdateForm()
@@ -547,8 +547,8 @@ namespace JTLTuner.Controls
 
             if (curShip.Reactor != null)
             {
-                decimal tmpReactorExpected = Math.Round(curShip.Reactor.Generation + (decimal)tmpPgenInc, 1);
-                decimal tmpRDExpected = Math.Round(curShip.TotalDrain + (decimal)tmpWcostInc2, 1);
+                decimal tmpReactorExpected = Math.Round(curShip.Reactor.Generation + tmpPgenInc, 1);
+                decimal tmpRDExpected = Math.Round(curShip.TotalDrain + tmpWcostInc2, 1);
                 this.lblReactor.Text = tmpRDExpected.ToString() + " / " + tmpReactorExpected.ToString();
                 if (tmpRDExpected > tmpReactorExpected)
                 {
