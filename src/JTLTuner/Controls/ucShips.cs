@@ -452,14 +452,12 @@ namespace JTLTuner.Controls
         
         private void UpdateOverloads()
         {
-            decimal tmpRdrainInc = 0;
-            decimal tmpRdrainInc2 = 0;
-            decimal tmpWcostInc = 0;
+            decimal tmpWeaponsDrainInc = 0;
+            decimal tmpSpeedInc = 0;
             decimal tmpPgenInc = 0;
-            decimal tmpcapInc = 0;
-            decimal tmpgcapInc = 0;
-            decimal tmpWdmgInc = 0;
-            decimal tmpWcostInc2 = 0;
+            decimal tmpRechargeExpected = 0;
+            decimal tmpMaxEnergyExpected = 0;
+            decimal tmpDrainInc = 0;
 
             curShip.LoadWeapons();
 
@@ -485,9 +483,9 @@ namespace JTLTuner.Controls
                     CapacitorOverload cCapacitorOverload = new CapacitorOverload();
                     cCapacitorOverload.Level = this.uosCapacitor.FocusedIndex;
                     cCapacitorOverload.Load();
-                    tmpgcapInc = Math.Round(curShip.Capacitor.MaxEnergy + cCapacitorOverload.MaxEnergyInc * curShip.Capacitor.MaxEnergy, 1);
-                    tmpcapInc = Math.Round(curShip.Capacitor.RechargeRate + cCapacitorOverload.RechargeInc * curShip.Capacitor.RechargeRate, 1);
-                    this.lblCapacitor.Text = tmpgcapInc.ToString() + " | " + tmpcapInc.ToString();
+                    tmpMaxEnergyExpected = Math.Round(curShip.Capacitor.MaxEnergy + cCapacitorOverload.MaxEnergyInc * curShip.Capacitor.MaxEnergy, 1);
+                    tmpRechargeExpected = Math.Round(curShip.Capacitor.RechargeRate + cCapacitorOverload.RechargeInc * curShip.Capacitor.RechargeRate, 1);
+                    this.lblCapacitor.Text = tmpMaxEnergyExpected.ToString() + " | " + tmpRechargeExpected.ToString();
                     this.lblCapacitor.ForeColor = Color.Blue;
                 }
             }
@@ -500,8 +498,8 @@ namespace JTLTuner.Controls
                     EngineOverload cEngineOverload = new EngineOverload();
                     cEngineOverload.Level = this.uosEngine.FocusedIndex;
                     cEngineOverload.Load();
-                    tmpWcostInc += cEngineOverload.EngineInc;
-                    tmpWcostInc2 = cEngineOverload.ReactorDrainInc * curShip.Engine.ReactorDrain;
+                    tmpSpeedInc += cEngineOverload.EngineInc;
+                    tmpDrainInc = cEngineOverload.ReactorDrainInc * curShip.Engine.ReactorDrain;
 
                     this.lblDrainEngine.Text = Convert.ToString(Math.Round((cEngineOverload.ReactorDrainInc * curShip.Engine.ReactorDrain) + curShip.Engine.ReactorDrain, 1));
                     this.lblDrainEngine.ForeColor = Color.Blue;
@@ -514,21 +512,19 @@ namespace JTLTuner.Controls
                 WeaponOverload cWeaponOverload = new WeaponOverload();
                 cWeaponOverload.Level = this.uosWeapon.FocusedIndex;
                 cWeaponOverload.Load();
-                tmpWdmgInc = cWeaponOverload.WeaponDmgInc;
-                tmpRdrainInc = cWeaponOverload.EPSInc;
-                if (curShip.Weapon0 != null) tmpWcostInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon0.ReactorDrain;
-                if (curShip.Weapon1 != null) tmpWcostInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon1.ReactorDrain;
-                if (curShip.Weapon2 != null) tmpWcostInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon2.ReactorDrain;
-                if (curShip.Weapon3 != null) tmpWcostInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon3.ReactorDrain;
-                if (curShip.Turret0 != null) tmpWcostInc2 += cWeaponOverload.ReactorDrainInc * curShip.Turret0.ReactorDrain;
-                if (curShip.Turret1 != null) tmpWcostInc2 += cWeaponOverload.ReactorDrainInc * curShip.Turret1.ReactorDrain;
-                if (curShip.Weapon0 != null) tmpRdrainInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon0.ReactorDrain;
-                if (curShip.Weapon1 != null) tmpRdrainInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon1.ReactorDrain;
-                if (curShip.Weapon2 != null) tmpRdrainInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon2.ReactorDrain;
-                if (curShip.Weapon3 != null) tmpRdrainInc2 += cWeaponOverload.ReactorDrainInc * curShip.Weapon3.ReactorDrain;
-                if (curShip.Turret0 != null) tmpRdrainInc2 += cWeaponOverload.ReactorDrainInc * curShip.Turret0.ReactorDrain;
-                if (curShip.Turret1 != null) tmpRdrainInc2 += cWeaponOverload.ReactorDrainInc * curShip.Turret1.ReactorDrain;
-                this.lblDrainWeapons.Text = Convert.ToString(Math.Round(curShip.TotalWeaponsDrain + tmpRdrainInc2, 1));
+                if (curShip.Weapon0 != null) tmpDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon0.ReactorDrain;
+                if (curShip.Weapon1 != null) tmpDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon1.ReactorDrain;
+                if (curShip.Weapon2 != null) tmpDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon2.ReactorDrain;
+                if (curShip.Weapon3 != null) tmpDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon3.ReactorDrain;
+                if (curShip.Turret0 != null) tmpDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Turret0.ReactorDrain;
+                if (curShip.Turret1 != null) tmpDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Turret1.ReactorDrain;
+                if (curShip.Weapon0 != null) tmpWeaponsDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon0.ReactorDrain;
+                if (curShip.Weapon1 != null) tmpWeaponsDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon1.ReactorDrain;
+                if (curShip.Weapon2 != null) tmpWeaponsDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon2.ReactorDrain;
+                if (curShip.Weapon3 != null) tmpWeaponsDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Weapon3.ReactorDrain;
+                if (curShip.Turret0 != null) tmpWeaponsDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Turret0.ReactorDrain;
+                if (curShip.Turret1 != null) tmpWeaponsDrainInc += cWeaponOverload.ReactorDrainInc * curShip.Turret1.ReactorDrain;
+                this.lblDrainWeapons.Text = Convert.ToString(Math.Round(curShip.TotalWeaponsDrain + tmpWeaponsDrainInc, 1));
                 this.lblDrainWeapons.ForeColor = Color.Blue;
 
 
@@ -548,7 +544,7 @@ namespace JTLTuner.Controls
             if (curShip.Reactor != null)
             {
                 decimal tmpReactorExpected = Math.Round(curShip.Reactor.Generation + tmpPgenInc, 1);
-                decimal tmpRDExpected = Math.Round(curShip.TotalDrain + tmpWcostInc2, 1);
+                decimal tmpRDExpected = Math.Round(curShip.TotalDrain + tmpDrainInc, 1);
                 this.lblReactor.Text = tmpRDExpected.ToString() + " / " + tmpReactorExpected.ToString();
                 if (tmpRDExpected > tmpReactorExpected)
                 {
@@ -561,8 +557,8 @@ namespace JTLTuner.Controls
 
             }
 
-            decimal tmpTopExpected = Math.Round(curShip.TopSpeed + curShip.TopSpeed * tmpWcostInc, 1);
-            decimal tmpBoostExpected = Math.Round(curShip.BoostedSpeed + curShip.BoostedSpeed * tmpWcostInc, 1);
+            decimal tmpTopExpected = Math.Round(curShip.TopSpeed + curShip.TopSpeed * tmpSpeedInc, 1);
+            decimal tmpBoostExpected = Math.Round(curShip.BoostedSpeed + curShip.BoostedSpeed * tmpSpeedInc, 1);
 
             this.lblTopSpeed.Text = tmpTopExpected.ToString();
             this.lblBoosted.Text = tmpBoostExpected.ToString();
@@ -585,7 +581,7 @@ namespace JTLTuner.Controls
                 this.lblBoosted.ForeColor = Color.Black;
             }
 
-            if (tmpRdrainInc2 == 0)
+            if (tmpWeaponsDrainInc == 0)
             {
                 this.lblDrainWeapons.ForeColor = Color.Black;
             }
