@@ -134,11 +134,11 @@ namespace JTLTuner
             clsDB myDB = new clsDB();
             myDB.ExecuteSQL("newBooster", System.Data.CommandType.StoredProcedure);
             myDB = new clsDB();
-            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxBooster", System.Data.CommandType.StoredProcedure));
+            int newId = Convert.ToInt32(myDB.DBValue("maxBooster", System.Data.CommandType.StoredProcedure));
 
             Booster b = new Booster();
             
-            b.ID = HullTypeID;
+            b.ID = newId;
             b.Load();
             b.name = "New Component";
             b.mass = 100;
@@ -251,11 +251,11 @@ namespace JTLTuner
             clsDB myDB = new clsDB();
             myDB.ExecuteSQL("newCapacitor", System.Data.CommandType.StoredProcedure);
             myDB = new clsDB();
-            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxCapacitor", System.Data.CommandType.StoredProcedure));
+            int newId = Convert.ToInt32(myDB.DBValue("maxCapacitor", System.Data.CommandType.StoredProcedure));
 
             Capacitor c = new Capacitor();
 
-            c.ID = HullTypeID;
+            c.ID = newId;
             c.Load();
             c.name = "New Component";
             c.mass = 100;
@@ -402,11 +402,11 @@ namespace JTLTuner
             clsDB myDB = new clsDB();
             myDB.ExecuteSQL("newWeapon", System.Data.CommandType.StoredProcedure);
             myDB = new clsDB();
-            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxWeapon", System.Data.CommandType.StoredProcedure));
+            int newId = Convert.ToInt32(myDB.DBValue("maxWeapon", System.Data.CommandType.StoredProcedure));
 
             Weapon w = new Weapon();
 
-            w.ID = HullTypeID;
+            w.ID = newId;
             w.Load();
             w.name = "New Component";
             w.mass = 100;
@@ -536,11 +536,11 @@ namespace JTLTuner
             clsDB myDB = new clsDB();
             myDB.ExecuteSQL("newEngine", System.Data.CommandType.StoredProcedure);
             myDB = new clsDB();
-            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxEngine", System.Data.CommandType.StoredProcedure));
+            int newId = Convert.ToInt32(myDB.DBValue("maxEngine", System.Data.CommandType.StoredProcedure));
 
             Engine e = new Engine();
 
-            e.ID = HullTypeID;
+            e.ID = newId;
             e.Load();
             e.name = "New Component";
             e.mass = 100;
@@ -641,11 +641,11 @@ namespace JTLTuner
             clsDB myDB = new clsDB();
             myDB.ExecuteSQL("newDroidInterface", System.Data.CommandType.StoredProcedure);
             myDB = new clsDB();
-            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxDroidInterface", System.Data.CommandType.StoredProcedure));
+            int newId = Convert.ToInt32(myDB.DBValue("maxDroidInterface", System.Data.CommandType.StoredProcedure));
 
             DroidInterface d = new DroidInterface();
 
-            d.ID = HullTypeID;
+            d.ID = newId;
             d.Load();
             d.name = "New Component";
             d.mass = 100;
@@ -763,11 +763,11 @@ namespace JTLTuner
             clsDB myDB = new clsDB();
             myDB.ExecuteSQL("newShield", System.Data.CommandType.StoredProcedure);
             myDB = new clsDB();
-            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxShield", System.Data.CommandType.StoredProcedure));
+            int newId = Convert.ToInt32(myDB.DBValue("maxShield", System.Data.CommandType.StoredProcedure));
 
             Shield s = new Shield();
 
-            s.ID = HullTypeID;
+            s.ID = newId;
             s.Load();
             s.name = "New Component";
             s.mass = 100;
@@ -860,11 +860,11 @@ namespace JTLTuner
             clsDB myDB = new clsDB();
             myDB.ExecuteSQL("newLauncher", System.Data.CommandType.StoredProcedure);
             myDB = new clsDB();
-            int HullTypeID = Convert.ToInt32(myDB.DBValue("maxLauncher", System.Data.CommandType.StoredProcedure));
+            int newId = Convert.ToInt32(myDB.DBValue("maxLauncher", System.Data.CommandType.StoredProcedure));
 
             Launcher l = new Launcher();
 
-            l.ID = HullTypeID;
+            l.ID = newId;
             l.Load();
             l.name = "New Component";
             l.mass = 100;
