@@ -718,7 +718,6 @@ namespace JTLTuner
         {
             this._TotalWeaponsDrain = 0;
             this._TotalWeaponsMass = 0;
-            this._WeaponsTable = null;
             this._WeaponsTable = new DataTable();
             this._WeaponsTable.Columns.Add(new DataColumn("#"));
             this._WeaponsTable.Columns.Add(new DataColumn("min"));
@@ -841,20 +840,20 @@ namespace JTLTuner
             
             if (this.ArmorFront != null)
             {
-                lcl_DB.AddCmdParameter("?@ArmorFront", OleDbType.Integer, this.ArmorFront.ID, 12);
+                lcl_DB.AddCmdParameter("@ArmorFront", OleDbType.Integer, this.ArmorFront.ID, 12);
             }
             else
             {
-                lcl_DB.AddCmdParameter("?@ArmorFront", OleDbType.Integer, -1, 1);
+                lcl_DB.AddCmdParameter("@ArmorFront", OleDbType.Integer, -1, 1);
             }
 
             if (this.ArmorBack != null)
             {
-                lcl_DB.AddCmdParameter("?@ArmorBack", OleDbType.Integer, this.ArmorBack.ID, 12);
+                lcl_DB.AddCmdParameter("@ArmorBack", OleDbType.Integer, this.ArmorBack.ID, 12);
             }
             else
             {
-                lcl_DB.AddCmdParameter("?@ArmorBack", OleDbType.Integer, -1, 1);
+                lcl_DB.AddCmdParameter("@ArmorBack", OleDbType.Integer, -1, 1);
             }
 
             if (this.Booster != null)

@@ -52,7 +52,7 @@ namespace JTLTuner.Controls
             }
         }
 
-            /// <summary>
+        /// <summary>
         /// \brief When the dropdown row changes, updates details of ship for stat tracking here.
         /// </summary>
         /// <param name="sender"></param>
