@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace JTLTuner
 {
@@ -882,19 +881,5 @@ namespace JTLTuner
             myDB.ExecuteSQL("deleteLauncher", System.Data.CommandType.StoredProcedure);
         }
 
-    }
-
-    internal static class Program
-    {
-        /// <summary>
-        /// The main entry point for the application.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new JTLT());
-        }
     }
 }
