@@ -174,7 +174,7 @@ namespace JTLTuner
             }
             catch
             {
-                return null;
+                throw;
             }
 
         }
@@ -234,7 +234,7 @@ namespace JTLTuner
             {
                 foreach (XmlNode x in xn.ChildNodes)
                 {
-                    if (!IsCommentNode(x))
+                    if (!bMatch && !IsCommentNode(x))
                     {
                         FindChildNode(x, sName, sValue);
                     }

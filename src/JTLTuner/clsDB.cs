@@ -64,7 +64,6 @@ namespace JTLTuner
         public string DBValue(string sSQL, System.Data.CommandType ct)
         {
             OleDbConnection Conn = new OleDbConnection(ConnectionString);
-            OleDbCommand cmd = new OleDbCommand();
             OleDbDataReader rs;
             string sReturnValue = "";
             try
@@ -73,7 +72,7 @@ namespace JTLTuner
 
                 Conn.ConnectionString = ConnectionString;
                 Conn.Open();
-                cmd = Conn.CreateCommand();
+                cmd.Connection = Conn;
                 cmd.CommandType = ct;
                 cmd.CommandText = sSQL;
                 rs = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
@@ -111,7 +110,7 @@ namespace JTLTuner
 
                 Conn.ConnectionString = ConnectionString;
                 Conn.Open();
-                cmd = Conn.CreateCommand();
+                cmd.Connection = Conn;
                 cmd.CommandType = ct;
                 cmd.CommandText = sSQL;
                 rs = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
@@ -147,7 +146,6 @@ namespace JTLTuner
 
             System.Data.DataTable dtTable = new System.Data.DataTable();
             OleDbConnection Conn = new OleDbConnection(ConnectionString);
-            OleDbCommand cmd = new OleDbCommand();
             OleDbDataReader rs;
             System.Data.DataRow drowTemp;
             List<Object> oColumnValue = new List<Object>();
@@ -160,7 +158,7 @@ namespace JTLTuner
 
                 Conn.ConnectionString = ConnectionString;
                 Conn.Open();
-                cmd = Conn.CreateCommand();
+                cmd.Connection = Conn;
                 cmd.CommandType = ct;
                 cmd.CommandText = sSQL;
                 rs = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);

@@ -934,6 +934,7 @@ namespace JTLTuner.Controls
         /// <param name="e"></param>
         private void tsbSave_Click(object sender, EventArgs e)
         {
+            if (dgShips.ActiveRow == null) return;
             SaveCurrentShip();
             MessageBox.Show("Ship Saved", "Changes to this ship have been saved.");
         }
